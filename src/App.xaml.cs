@@ -1,0 +1,36 @@
+using Infragistics.DragDrop;
+using Infragistics.Themes;
+using Infragistics.Windows;
+using Infragistics.Windows.DataPresenter;
+using System.Windows;
+
+namespace RallaRio
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        public App()
+        {
+            // The theme is set in the constructor so it is in place before the startup window is
+            // created and drawn.
+            Infragistics.Themes.ThemeManager.ApplicationTheme = new MetroDarkTheme();
+        }
+
+        private void DragSource_Drop(object sender, DropEventArgs e)
+        {
+            // Both the drag source and drop target are expected to sit inside a
+            // DataRecordPresenter row.
+            var DragRecord = (Utilities.GetAncestorFromType((e as DragDropEventArgs).DragSource, typeof(DataRecordPresenter), false) as DataRecordPresenter).Record as DataRecord;
+            var DropRecord = (Utilities.GetAncestorFromType((e as DragDropEventArgs).DropTarget, typeof(DataRecordPresenter), false) as DataRecordPresenter).Record as DataRecord;
+            // Only drops onto a different grid are handled; a drop within the same grid does
+            // nothing.
+            if (DragRecord.DataPresenter != DropRecord.DataPresenter)
+            {
+                // This is the target row's position within its data source.
+                int dropindex = DropRecord.DataItemIndex;
+            }
+        }
+    }
+}
