@@ -38,7 +38,8 @@ namespace RallaRio.Templates
                 var headerCell = new Cell()
                 {
                     CellReference = string.Format("{0}{1}", headerStartCell, currentIndex),
-                    StyleIndex = 2
+                    StyleIndex = 2,
+                    DataType = CellValues.String
                 };
                 headerCell.CellValue = new CellValue(item.ComponentName);
                 row.Append(headerCell);
@@ -57,7 +58,8 @@ namespace RallaRio.Templates
                     var start = new Cell()
                     {
                         CellReference = string.Format("{0}{1}", headerStartCell, currentIndex),
-                        StyleIndex = 8
+                        StyleIndex = 8,
+                        DataType = CellValues.String
                     };
                     start.CellValue = new CellValue(calItem.Name);
                     // The value goes in column O and the name in column A. The cells are appended
@@ -65,7 +67,8 @@ namespace RallaRio.Templates
                     var dataCell = new Cell()
                     {
                         CellReference = string.Format("{0}{1}", valueStartCell, currentIndex),
-                        StyleIndex = 8
+                        StyleIndex = 8,
+                        DataType = CellValues.String
                     };
                     dataCell.CellValue = new CellValue(calItem.value);
 
@@ -91,6 +94,19 @@ namespace RallaRio.Templates
 
         void AppendRestOfTheCells(Row row)
         {
+            // Columns B to AM (2 to 39) carry row 9's styles, so the heading's border runs across
+            // the row: 3 for B to M, 10 for O, 5 for P to S and AC to AF, 4 for AB, 1 elsewhere.
+            for (int column = 2; column <= 39; column++)
+            {
+                uint style = column <= 13 ? 3U : column == 15 ? 10U : column == 28 ? 4U
+                    : (column >= 16 && column <= 19) || (column >= 29 && column <= 32) ? 5U : 1U;
+                string name = column <= 26 ? ((char)('A' + column - 1)).ToString() : "A" + (char)('A' + column - 27);
+                row.Append(new Cell()
+                {
+                    CellReference = string.Format("{0}{1}", name, row.RowIndex.Value),
+                    StyleIndex = style
+                });
+            }
         }
     }
 }
