@@ -2,6 +2,7 @@ using Infragistics.DragDrop;
 using Infragistics.Themes;
 using Infragistics.Windows;
 using Infragistics.Windows.DataPresenter;
+using System.Collections;
 using System.Windows;
 
 namespace RallaRio
@@ -30,6 +31,9 @@ namespace RallaRio
             {
                 // This is the target row's position within its data source.
                 int dropindex = DropRecord.DataItemIndex;
+                // Both data sources are the model's collections, so the grids follow the move.
+                ((IList)DragRecord.DataPresenter.DataSource).Remove(DragRecord.DataItem);
+                ((IList)DropRecord.DataPresenter.DataSource).Insert(dropindex, DragRecord.DataItem);
             }
         }
     }
