@@ -21,6 +21,7 @@ namespace RallaRio.Views
             model.CompenstaionComponent.Add(Sample(1, "Base Salary", "Market P25", "Market P50", "Market P75"));
             model.CompenstaionComponent.Add(Sample(2, "Annual Bonus", "Target", "Maximum", "Actual"));
             Components.ItemsSource = model.CompenstaionComponent;
+            Components.SelectedIndex = 0;
             GenerateButton.Command = new Commands(WriteReport);
         }
 
