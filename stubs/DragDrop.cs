@@ -70,7 +70,7 @@ namespace Infragistics.DragDrop
         private static void OnDrop(object sender, DragEventArgs e)
         {
             var source = e.Data.GetData(SourceFormat) as UIElement;
-            if (source == null || GetDragSource(source) == null)
+            if (source == null)
                 return;
             e.Handled = true;
             GetDragSource(source).OnDrop(new DropEventArgs(source, (UIElement)sender));
