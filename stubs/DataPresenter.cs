@@ -51,11 +51,12 @@ namespace Infragistics.Windows.DataPresenter
         public object DataItem { get; }
 
         /// <summary>
-        /// The item's position in its grid's DataSource now, so it follows moves in the source.
+        /// The item's position in its grid's DataSource now (the grid's Items mirror it, unsorted),
+        /// so it follows moves in the source.
         /// </summary>
         public int DataItemIndex
         {
-            get { return DataPresenter.DataSource.Cast<object>().ToList().IndexOf(DataItem); }
+            get { return DataPresenter.Items.IndexOf(DataItem); }
         }
     }
 }
