@@ -23,8 +23,8 @@ namespace RallaRio
         {
             // Both the drag source and drop target are expected to sit inside a
             // DataRecordPresenter row.
-            var DragRecord = (Utilities.GetAncestorFromType((e as DragDropEventArgs).DragSource, typeof(DataRecordPresenter), false) as DataRecordPresenter).Record as DataRecord;
-            var DropRecord = (Utilities.GetAncestorFromType((e as DragDropEventArgs).DropTarget, typeof(DataRecordPresenter), false) as DataRecordPresenter).Record as DataRecord;
+            var DragRecord = (Utilities.GetAncestorFromType(e.DragSource, typeof(DataRecordPresenter), false) as DataRecordPresenter).Record as DataRecord;
+            var DropRecord = (Utilities.GetAncestorFromType(e.DropTarget, typeof(DataRecordPresenter), false) as DataRecordPresenter).Record as DataRecord;
             // Only drops onto a different grid are handled; a drop within the same grid does
             // nothing.
             if (DragRecord.DataPresenter != DropRecord.DataPresenter)
