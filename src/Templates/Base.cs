@@ -29,13 +29,13 @@ namespace RallaRio.Templates
             {
                 WorkbookPart workbookPart = package.AddWorkbookPart();
                 WorksheetPart worksheetPart = workbookPart.AddNewPart<WorksheetPart>("rId1");
-                workbookPart.Workbook = new Workbook(new Sheets(new Sheet() { Name = "Report", SheetId = (UInt32Value)1U, Id = "rId1" }));
+                workbookPart.Workbook = new Workbook(new Sheets(new Sheet() { Name = "Report", SheetId = 1U, Id = "rId1" }));
                 GeneratePrinterSettings(worksheetPart.AddNewPart<SpreadsheetPrinterSettingsPart>("rId1"));
                 GenerateWorksheetPart1Content(worksheetPart);
                 // A5 shows shared string 0 and A6 shared string 1.
                 workbookPart.AddNewPart<SharedStringTablePart>().SharedStringTable = new SharedStringTable(
                     new SharedStringItem(new Text("Pay Report")),
-                    new SharedStringItem(new Text("Pay Components"))) { Count = (UInt32Value)2U, UniqueCount = (UInt32Value)2U };
+                    new SharedStringItem(new Text("Pay Components"))) { Count = 2U, UniqueCount = 2U };
                 workbookPart.AddNewPart<WorkbookStylesPart>().Stylesheet = GenerateStylesheet();
             }
         }
@@ -47,27 +47,27 @@ namespace RallaRio.Templates
         /// </summary>
         private static Stylesheet GenerateStylesheet()
         {
-            CellFormats cellFormats = new CellFormats() { Count = (UInt32Value)StyleCount };
+            CellFormats cellFormats = new CellFormats() { Count = StyleCount };
             for (uint i = 0; i < StyleCount; i++)
             {
                 uint borderId = i == TitleStyle ? 2U : ThickBottomStyles.Contains(i) ? 1U : 0U;
                 cellFormats.Append(new CellFormat()
                 {
-                    FontId = (UInt32Value)0U,
-                    FillId = (UInt32Value)(i == TitleStyle ? 2U : 0U),
-                    BorderId = (UInt32Value)borderId,
-                    FormatId = (UInt32Value)0U,
+                    FontId = 0U,
+                    FillId = i == TitleStyle ? 2U : 0U,
+                    BorderId = borderId,
+                    FormatId = 0U,
                     ApplyFill = i == TitleStyle,
                     ApplyBorder = borderId != 0
                 });
             }
 
             return new Stylesheet(
-                new Fonts(new Font(new FontSize() { Val = 10D }, new FontName() { Val = "Arial" })) { Count = (UInt32Value)1U },
+                new Fonts(new Font(new FontSize() { Val = 10D }, new FontName() { Val = "Arial" })) { Count = 1U },
                 new Fills(
                     new Fill(new PatternFill() { PatternType = PatternValues.None }),
                     new Fill(new PatternFill() { PatternType = PatternValues.Gray125 }),
-                    new Fill(new PatternFill(new ForegroundColor() { Rgb = "FFD9D9D9" }) { PatternType = PatternValues.Solid })) { Count = (UInt32Value)3U },
+                    new Fill(new PatternFill(new ForegroundColor() { Rgb = "FFD9D9D9" }) { PatternType = PatternValues.Solid })) { Count = 3U },
                 new Borders(
                     new Border(new LeftBorder(), new RightBorder(), new TopBorder(), new BottomBorder(), new DiagonalBorder()),
                     new Border(new LeftBorder(), new RightBorder(), new TopBorder(), new BottomBorder() { Style = BorderStyleValues.Thick }, new DiagonalBorder()),
@@ -76,8 +76,8 @@ namespace RallaRio.Templates
                         new RightBorder() { Style = BorderStyleValues.Thin },
                         new TopBorder() { Style = BorderStyleValues.Thin },
                         new BottomBorder() { Style = BorderStyleValues.Thin },
-                        new DiagonalBorder())) { Count = (UInt32Value)3U },
-                new CellStyleFormats(new CellFormat() { FontId = (UInt32Value)0U, FillId = (UInt32Value)0U, BorderId = (UInt32Value)0U }) { Count = (UInt32Value)1U },
+                        new DiagonalBorder())) { Count = 3U },
+                new CellStyleFormats(new CellFormat() { FontId = 0U, FillId = 0U, BorderId = 0U }) { Count = 1U },
                 cellFormats);
         }
 
